@@ -30,4 +30,20 @@ public class ProxyTests
 
         Assert.Contains("subnetId", Assert.Throws<InvalidOperationException>(() => subnet.SubnetId).Message);
     }
+
+    [Fact]
+    public void ReadsFileAssetMetadataEntry()
+    {
+        var entry = DeputyBase.Wrap<IFileAssetMetadataEntry>(new ByRefValue(JsonNode.Parse("""
+            {"artifactHashParameter":"a","id":"i","packaging":"p","path":"f","s3BucketParameter":"b","s3KeyParameter":"k","sourceHash":"h"}
+            """)!.AsObject()));
+
+        Assert.Equal("a", entry.ArtifactHashParameter);
+        Assert.Equal("i", entry.Id);
+        Assert.Equal("p", entry.Packaging);
+        Assert.Equal("f", entry.Path);
+        Assert.Equal("b", entry.S3BucketParameter);
+        Assert.Equal("k", entry.S3KeyParameter);
+        Assert.Equal("h", entry.SourceHash);
+    }
 }
